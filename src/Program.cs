@@ -29,10 +29,9 @@ namespace eltatro
                             XmlNodeList countryArr = node.ChildNodes;
                             foreach (XmlNode country in countryArr)
                             {
-                                // Both values read the child at index 1, so the code is never
-                                // used; a country entry with fewer than two children throws and
-                                // the run returns 1.
-                                String Country_Code = country.ChildNodes.Item(1).InnerText;
+                                // The code is the first child and the name the second; a country
+                                // entry with fewer than two children throws and the run returns 1.
+                                String Country_Code = country.ChildNodes.Item(0).InnerText;
                                 String Country_Name = country.ChildNodes.Item(1).InnerText;
                                 countryFileWR.WriteLine(Country_Name);
 
