@@ -13,10 +13,11 @@ namespace eltatro
             // Stays -1 unless at least one country is written, so an empty reply or one with no
             // "message" element returns -1.
             int err = -1;
+            StreamWriter countryFileWR = null;
             try
             {
                 FileStream countryFile = new FileStream("CountryList.txt",FileMode.Create);
-                StreamWriter countryFileWR=new StreamWriter(countryFile,System.Text.Encoding.Default);
+                countryFileWR=new StreamWriter(countryFile,System.Text.Encoding.Default);
                 com.briveria.vip.App_CusInfo webService = new com.briveria.vip.App_CusInfo();
                 XmlNode countrySyn = webService.GetCountry("YOUR_SERVICE_ID", "YOUR_SERVICE_PASSWORD", "");
                 XmlNodeList nodeCountrys = countrySyn.ChildNodes;
@@ -40,8 +41,6 @@ namespace eltatro
                         }
                     }
                 }
-                // Skipped when an exception is thrown, so the file can be left open and partly
-                // written.
                 countryFileWR.Close();
                 countryFile.Close();
             }
@@ -50,6 +49,12 @@ namespace eltatro
                 Debug.WriteLine(ex.Message);
                 // Overrides any earlier 0, even after countries were written.
                 err = 1;
+            }
+            finally
+            {
+                // Also reached when an exception is thrown, so what was written is kept and the file closed.
+                if (countryFileWR != null)
+                    countryFileWR.Close();
             }
             return err;
         }
