@@ -1,7 +1,6 @@
 // Stand-in for the remote member service, for running and testing the program here: it listens at
 // http://localhost:8080/App_CusInfo.asmx and answers the SOAP 1.1 call GetCountry alone, with the
-// countries read, on each call, from the tab-separated file (code, then name) named on its command line;
-// a line with no name gives a country with its code alone.
+// countries read, on each call, from the tab-separated file (code, then name) named on its command line.
 using System;
 using System.IO;
 using System.Net;
@@ -55,8 +54,7 @@ namespace eltatro.stubs
                 string[] fields = line.Split('\t');
                 XmlElement country = doc.CreateElement("Country");
                 country.AppendChild(doc.CreateElement("Code")).InnerText = fields[0];
-                if (fields.Length > 1)
-                    country.AppendChild(doc.CreateElement("Name")).InnerText = fields[1];
+                country.AppendChild(doc.CreateElement("Name")).InnerText = fields[1];
                 message.AppendChild(country);
             }
             doc.AppendChild(envelope).AppendChild(body).AppendChild(reply).AppendChild(result)

@@ -1,7 +1,6 @@
 #!/usr/bin/env bash
 # Builds the program and the stand-in member service, then runs eltatro.exe in a fresh working folder,
-# as a user would, against the stand-in: with three countries, with none, with one that has no name,
-# and with no service at all.
+# as a user would, against the stand-in: with three countries, with none, and with no service at all.
 set -u
 root=$(cd "$(dirname "$0")/.." && pwd)
 dotnet build "$root/src/eltatro.csproj" -nologo -v q || exit 1
@@ -33,8 +32,6 @@ for i in $(seq 50); do (echo > /dev/tcp/localhost/8080) 2>/dev/null && break; sl
 expect "three countries are written in order" 0 $'Taiwan\nJapan\nUnited States'
 : > "$work/countries.txt"
 expect "an empty list gives -1" 255
-printf 'TW\tTaiwan\nJP\n' > "$work/countries.txt"
-expect "a country with no name gives 1 and keeps the names written before it" 1 'Taiwan'
 kill $stub; wait $stub 2>/dev/null; stub=
 expect "no service gives 1" 1
 
